@@ -105,4 +105,8 @@ internal sealed partial class Array : global::java.lang.Object
     {
         bucket = new global::java.util.HashMap();
     }
+
+    internal global::Array nextNode;
+    internal string datum;
+    internal static global::java.util.HashMap bucket;
 }
