@@ -61,4 +61,19 @@ public class ArrayTests
         global::Xunit.Assert.Equal("x A\n", Capture(() => global::CDollar.IO.Print.Println("x", 'A')));
         global::Xunit.Assert.Equal("x 5", Capture(() => global::CDollar.IO.Print.printf("x", 5)));
     }
+
+    [global::Xunit.Fact]
+    public void MainXamlRunsThroughTheWorkflowAndDisplaysTheItems()
+    {
+        global::System.Activities.Activity main = global::UiPath.MapFilePathToActivity_93063903935340c8aab522ec692cb083.MapFilePathToActivity("Main.xaml");
+        global::System.Collections.Generic.Dictionary<string, object> inputs = new global::System.Collections.Generic.Dictionary<string, object> { { "in_Items", "a, b" } };
+        global::Xunit.Assert.Equal("\n [\n{ a\n\n }\n{ b\n\n }\n\n ]\n", Capture(() => global::System.Activities.WorkflowInvoker.Invoke(main, inputs)));
+        global::Xunit.Assert.Equal("b", global::Array.bucket.put(global::java.lang.Integer.valueOf(1), "b"));
+    }
+
+    [global::Xunit.Fact]
+    public void AnotherPathMapsToNoActivity()
+    {
+        global::Xunit.Assert.Null(global::UiPath.MapFilePathToActivity_93063903935340c8aab522ec692cb083.MapFilePathToActivity("main.xaml"));
+    }
 }
