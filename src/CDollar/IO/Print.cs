@@ -30,11 +30,8 @@ namespace CDollar.IO
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void Println(string str, char ch)
         {
-            // The character goes through an int and back unchanged, so it prints as a character
-            // rather than as its number.
-            int code = (int)ch;
             global::java.io.PrintStream stream = new global::java.io.PrintStream((global::java.io.OutputStream)global::java.lang.System.@out);
-            stream.println(new global::java.lang.StringBuilder().append(str).append(" ").append((char)code).toString());
+            stream.println(new global::java.lang.StringBuilder().append(str).append(" ").append(ch).toString());
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -66,9 +63,8 @@ namespace CDollar.IO
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void printf(string str, char ch)
         {
-            int code = (int)ch;
             global::java.io.PrintStream stream = new global::java.io.PrintStream((global::java.io.OutputStream)global::java.lang.System.@out);
-            stream.print(new global::java.lang.StringBuilder().append(str).append(" ").append((char)code).toString());
+            stream.print(new global::java.lang.StringBuilder().append(str).append(" ").append(ch).toString());
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
