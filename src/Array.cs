@@ -57,7 +57,7 @@ internal sealed partial class Array : global::java.lang.Object
                 break;
             }
             string token = tokenizer.nextToken();
-            list.add((object)global::java.lang.String.instancehelper_trim(global::java.lang.Object.instancehelper_toString((object)token)));
+            list.add(global::java.lang.String.instancehelper_trim(token));
         }
         return list;
     }
@@ -65,7 +65,7 @@ internal sealed partial class Array : global::java.lang.Object
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public static void AddList(int key, string value)
     {
-        bucket.put((object)global::java.lang.Integer.valueOf(key), (object)value);
+        bucket.put(global::java.lang.Integer.valueOf(key), value);
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -4,10 +4,6 @@ namespace java.lang
 {
     public class Object
     {
-        public static string instancehelper_toString(object obj)
-        {
-            return obj.ToString();
-        }
     }
 
     public static class String

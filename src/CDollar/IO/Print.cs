@@ -11,7 +11,7 @@ namespace CDollar.IO
         {
             // A new print stream wraps standard output on each call and is never closed, so
             // standard output stays open for later calls.
-            global::java.io.PrintStream stream = new global::java.io.PrintStream((global::java.io.OutputStream)global::java.lang.System.@out);
+            global::java.io.PrintStream stream = new global::java.io.PrintStream(global::java.lang.System.@out);
             stream.println(new global::java.lang.StringBuilder().append(str1).append(" ").append(str2).toString());
         }
 
@@ -23,30 +23,30 @@ namespace CDollar.IO
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void Println(string str, int i)
         {
-            global::java.io.PrintStream stream = new global::java.io.PrintStream((global::java.io.OutputStream)global::java.lang.System.@out);
+            global::java.io.PrintStream stream = new global::java.io.PrintStream(global::java.lang.System.@out);
             stream.println(new global::java.lang.StringBuilder().append(str).append(" ").append(i).toString());
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void Println(string str, char ch)
         {
-            global::java.io.PrintStream stream = new global::java.io.PrintStream((global::java.io.OutputStream)global::java.lang.System.@out);
+            global::java.io.PrintStream stream = new global::java.io.PrintStream(global::java.lang.System.@out);
             stream.println(new global::java.lang.StringBuilder().append(str).append(" ").append(ch).toString());
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void Println(string str, double d)
         {
-            global::java.io.PrintStream stream = new global::java.io.PrintStream((global::java.io.OutputStream)global::java.lang.System.@out);
+            global::java.io.PrintStream stream = new global::java.io.PrintStream(global::java.lang.System.@out);
             // Doubles and floats use Java formatting, so 1.0 prints as "1.0" and not "1".
-            stream.println(new global::java.lang.StringBuilder().append(str).append(" ").append((double)d).toString());
+            stream.println(new global::java.lang.StringBuilder().append(str).append(" ").append(d).toString());
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void Println(string str, float f)
         {
-            global::java.io.PrintStream stream = new global::java.io.PrintStream((global::java.io.OutputStream)global::java.lang.System.@out);
-            stream.println(new global::java.lang.StringBuilder().append(str).append(" ").append((float)f).toString());
+            global::java.io.PrintStream stream = new global::java.io.PrintStream(global::java.lang.System.@out);
+            stream.println(new global::java.lang.StringBuilder().append(str).append(" ").append(f).toString());
         }
 
         /// <summary>
@@ -56,21 +56,21 @@ namespace CDollar.IO
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void printf(string str, int i)
         {
-            global::java.io.PrintStream stream = new global::java.io.PrintStream((global::java.io.OutputStream)global::java.lang.System.@out);
+            global::java.io.PrintStream stream = new global::java.io.PrintStream(global::java.lang.System.@out);
             stream.print(new global::java.lang.StringBuilder().append(str).append(" ").append(i).toString());
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void printf(string str, char ch)
         {
-            global::java.io.PrintStream stream = new global::java.io.PrintStream((global::java.io.OutputStream)global::java.lang.System.@out);
+            global::java.io.PrintStream stream = new global::java.io.PrintStream(global::java.lang.System.@out);
             stream.print(new global::java.lang.StringBuilder().append(str).append(" ").append(ch).toString());
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void printf(string str1, string str2)
         {
-            global::java.io.PrintStream stream = new global::java.io.PrintStream((global::java.io.OutputStream)global::java.lang.System.@out);
+            global::java.io.PrintStream stream = new global::java.io.PrintStream(global::java.lang.System.@out);
             stream.print(new global::java.lang.StringBuilder().append(str1).append(" ").append(str2).toString());
         }
     }
