@@ -17,7 +17,6 @@ internal sealed partial class Array : global::java.lang.Object
     public Array(string value)
     {
         nextNode = null;
-        datum = null;
         datum = value;
     }
 
